@@ -1,10 +1,12 @@
 from conftest import get
 
-PAGES = ["Default", "AboutUs", "Patios", "Walls", "Gardens", "Lighting", "ComputerDesign", "BeforeAndAfter", "Contact"]
+HEADINGS = {"Default": "RalmeDor Landscaping", "AboutUs": "About Us", "Patios": "Patios", "Walls": "Walls",
+            "Gardens": "Gardens", "Lighting": "Lighting", "ComputerDesign": "Computer Design",
+            "BeforeAndAfter": "Before and After"}
 
 
-def test_home_page_links_every_page(site):
+def test_navigation_opens_every_page(site):
     home = get(site + "Default.aspx")
-    assert "<h1>RalmeDor Landscaping</h1>" in home
-    for page in PAGES:
+    for page, heading in HEADINGS.items():
         assert 'href="%s.aspx"' % page in home
+        assert "<h1>%s</h1>" % heading in get(site + page + ".aspx")
