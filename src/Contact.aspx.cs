@@ -73,8 +73,9 @@ namespace RalmeDor
                 oMail.IsBodyHtml = false;
                 oMail.Priority = MailPriority.Normal;
 
-                // Port 25 with no credentials set, so the relay must accept mail from this host.
-                SmtpClient oSmtp = new SmtpClient("relay-hosting.secureserver.net", 25);
+                // Host and port come from web.config's mailSettings; with no credentials set, the relay
+                // must accept mail from this host.
+                SmtpClient oSmtp = new SmtpClient();
 
                 try
                 {
@@ -84,7 +85,7 @@ namespace RalmeDor
                 {
                     // Redirect with the default endResponse ends the request here, so the success
                     // redirect below is never reached after a failure.
-                    Response.Redirect("error.aspx");
+                    Response.Redirect("Error.aspx");
                 }
                 finally
                 {
@@ -92,7 +93,7 @@ namespace RalmeDor
                 }
 
                 // Passing false lets the page finish its lifecycle instead of aborting the thread.
-                Response.Redirect("success.aspx", false);
+                Response.Redirect("Success.aspx", false);
             }
         }
     }

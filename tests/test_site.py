@@ -2,7 +2,7 @@ from conftest import get
 
 HEADINGS = {"Default": "RalmeDor Landscaping", "AboutUs": "About Us", "Patios": "Patios", "Walls": "Walls",
             "Gardens": "Gardens", "Lighting": "Lighting", "ComputerDesign": "Computer Design",
-            "BeforeAndAfter": "Before and After"}
+            "BeforeAndAfter": "Before and After", "Contact": "Contact"}
 
 
 def test_navigation_opens_every_page(site):
