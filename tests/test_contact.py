@@ -12,7 +12,7 @@ def test_valid_form_is_mailed_to_the_owner(site, relay):
     assert (mail.mail_from, mail.rcpt_tos) == ("feedback@ralmedor.example", ["owner@ralmedor.example"])
     body = mail.content.decode()
     for value in FORM.values():
-        assert value in body
+        assert ":  %s\r\n" % value in body
 
 
 def test_invalid_form_shows_validators_and_sends_nothing(site, relay):
