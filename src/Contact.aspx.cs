@@ -89,6 +89,8 @@ namespace RalmeDor
                 }
                 finally
                 {
+                    oMail.Dispose();
+                    oSmtp.Dispose();
                     oMail = null;
                 }
 
