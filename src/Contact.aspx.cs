@@ -44,7 +44,7 @@ namespace RalmeDor
         {
             // Guards against the server-side validators failing even if client-side script was
             // bypassed.
-            if (Page.IsValid == true)
+            if (Page.IsValid)
             {
                 string strMsg;
                 string nl = "\r\n";
