@@ -1,6 +1,5 @@
 using System;
 using System.Web.UI;
-using System.Web.UI.WebControls;
 
 namespace RalmeDor
 {
